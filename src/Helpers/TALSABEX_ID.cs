@@ -10,7 +10,7 @@ namespace EvdaTro.Helpers
 			// Zero-pads the counter to five digits after the year, e.g. "42" becomes "yyyy-00042".
 			// A counter longer than five digits gets no padding.
 			int indexnum = 5 - incrementednumber.Length;
-			string year = Esti.GetTimeNow().ToString("yyyy");
+			string year = Midevia.GetTimeNow().ToString("yyyy");
 			string numlength = "";
 
 			for (int i = 0; i < indexnum; i++)
@@ -26,8 +26,8 @@ namespace EvdaTro.Helpers
 			// The two-digit year, the month, then a counter padded to three digits: "7" becomes
 			// "yyMM007".
 			int indexnum = 3 - incrementednumber.Length;
-            string year = Esti.GetTimeNow().ToString("yy");
-            string month = Esti.GetTimeNow().ToString("MM");
+            string year = Midevia.GetTimeNow().ToString("yy");
+            string month = Midevia.GetTimeNow().ToString("MM");
 			string numlength = "";
 
 			for (int i = 0; i < indexnum; i++)
@@ -41,7 +41,7 @@ namespace EvdaTro.Helpers
 		protected internal static string GetTALSABEXEmployeeID()
         {
 			string lastID = "";
-			var lastRow = Esti.HRMasterListTable.Rows[Esti.HRMasterListTable.Rows.Count -1];
+			var lastRow = Midevia.HRMasterListTable.Rows[Midevia.HRMasterListTable.Rows.Count -1];
 			lastID = lastRow["GALDALOR Employee ID"].ToString();
 
 			// Uses the last row's final five characters as the counter. It throws on an empty
@@ -52,7 +52,7 @@ namespace EvdaTro.Helpers
 		protected internal static string GetGALDALORGlobalID()
 		{
 			string lastID = "";
-			var lastRow = Esti.HRMasterListTable.Rows[Esti.HRMasterListTable.Rows.Count - 1];
+			var lastRow = Midevia.HRMasterListTable.Rows[Midevia.HRMasterListTable.Rows.Count - 1];
 			lastID = lastRow["GALDALOR Global ID"].ToString();
 
 			// Same rule with the last three characters.
