@@ -1,4 +1,3 @@
-using EvdaTro.Controllers;
 using Google.Apis.Sheets.v4;
 using System;
 using System.Collections.Generic;

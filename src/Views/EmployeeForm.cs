@@ -16,6 +16,8 @@ namespace EvdaTro.Views
         /// Mode flag read by EmployeeForm_Load. Only "Add" selects add mode.
         /// </summary>
         string Format = string.Empty;
+        string _action = string.Empty;
+        string _galdalorEmployeeID = string.Empty;
         #endregion
 
         private Panel panel2;
