@@ -46,8 +46,8 @@ namespace Google.Apis.Sheets.v4
             }
 
             private static string Line(IList<object> row) =>
-                string.Join("\t", row.Select(cell => Regex.Replace(Convert.ToString(cell), @"[\\\t\r\n]",
-                    m => m.Value == "\\" ? @"\\" : m.Value == "\t" ? @"\t" : m.Value == "\r" ? @"\r" : @"\n")));
+                string.Join("\t", row.Select(cell =>
+                    Convert.ToString(cell).Replace("\\", @"\\").Replace("\t", @"\t").Replace("\r", @"\r").Replace("\n", @"\n")));
 
             private static IList<object> Row(string line) =>
                 line.Split('\t').Select(cell => (object)Regex.Replace(cell, @"\\(.)",
