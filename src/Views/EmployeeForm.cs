@@ -401,7 +401,7 @@ namespace EvdaTro.Views
                 lblGALDALOREmployeeID.Text = TALSABEX_ID.GetExistingTALSABEXEmployeeID;
                 lblGALDALORGlobalID.Text = TALSABEX_ID.GetExistingGALDALORGlobalID;
                 // Linear scan of the shared table. If no row matches, every field stays blank and
-                // btnProcess keeps its designer text, which Process then treats as an update.
+                // btnProcess keeps its designer text, with which Process writes nothing.
                 foreach (DataRow dr in Midevia.HRMasterListTable.Rows)
                 {
                     if (lblGALDALOREmployeeID.Text == dr["GALDALOR Employee ID"].ToString() &&
@@ -490,7 +490,8 @@ namespace EvdaTro.Views
         /// <summary>
         /// async void, so the caller does not wait and an exception thrown after the await is not
         /// returned to btnProcess_Click. The mode is picked by the button's text, so Load must set
-        /// exactly "Save and Close" for the add path; any other text takes the update path.
+        /// exactly "Save and Close" for the add path or "Update and Close" for the update path; any
+        /// other text only closes the form.
         /// </summary>
         private async void Process(string process)
         {
@@ -558,7 +559,7 @@ namespace EvdaTro.Views
                     ContactPersonContactNumber, CreatedBy, DateCreated, MachineName, ComputerUsers, MacAddress,
                     IPSet, PortalDetails));
             }
-            else
+            else if (process == "Update and Close")
             {
                 #region VARIABLES
                 string Entity = cmbEntity.Text;

@@ -142,6 +142,11 @@ namespace EvdaTro.Tests
             string[] row = after[1].Split('\t');
             Assert.Equal(new[] { "2025-00001", "2501001", "Maria" }, row.Skip(2).Take(3));
             Assert.Equal("2 years", row[15]);
+
+            // IDs that match no row leave the form blank, and its button writes over no row.
+            form = Open("2025-00009", "2501009");
+            PressAndWaitClosed(form, "btnProcess");
+            Assert.Equal(after, File.ReadAllLines(sheet));
         }
     }
 }
