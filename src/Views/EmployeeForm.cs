@@ -482,18 +482,30 @@ namespace EvdaTro.Views
             lblAge.Text = ComputeDate.Age(txtDateOfBirth.Text);
         }
 
-        private void btnProcess_Click(object sender, EventArgs e)
+        /// <summary>
+        /// The button is off while the save runs, so a second click can't write the record twice. A
+        /// failed save leaves the form open, so the button comes back for another try.
+        /// </summary>
+        private async void btnProcess_Click(object sender, EventArgs e)
         {
-            Process(btnProcess.Text);
+            btnProcess.Enabled = false;
+            try
+            {
+                await Process(btnProcess.Text);
+            }
+            catch
+            {
+                btnProcess.Enabled = true;
+                throw;
+            }
         }
 
         /// <summary>
-        /// async void, so the caller does not wait and an exception thrown after the await is not
-        /// returned to btnProcess_Click. The mode is picked by the button's text, so Load must set
-        /// exactly "Save and Close" for the add path or "Update and Close" for the update path; any
-        /// other text only closes the form.
+        /// btnProcess_Click awaits it, so an exception thrown after the await is returned there. The
+        /// mode is picked by the button's text, so Load must set exactly "Save and Close" for the
+        /// add path or "Update and Close" for the update path; any other text only closes the form.
         /// </summary>
-        private async void Process(string process)
+        private async Task Process(string process)
         {
             if (process == "Save and Close")
             {

@@ -111,6 +111,9 @@ namespace EvdaTro.Tests
             Find<TextBox>(form, "txtTINNumber").Text = "987-654-321-000";
             Find<TextBox>(form, "txtDateOfBirth").Text = "01/02/2000";
             string age = Find<Label>(form, "lblAge").Text;
+            // A second click before the form hears that the save has ended must not save again.
+            Find<Button>(form, "btnProcess").PerformClick();
+            System.Threading.Thread.Sleep(1000);
             PressAndWaitClosed(form, "btnProcess");
 
             string[] after = File.ReadAllLines(sheet);
