@@ -12,15 +12,11 @@ namespace EvdaTro.Helpers
 		/// </summary>
 		private static bool Month(int month)
 		{
-			bool result = false;
-			if (month != 0 && month <= 12) result = true;
-			return result;
+			return month != 0 && month <= 12;
 		}
 		private static bool Day(int day)
 		{
-			bool result = false;
-			if (day != 0 && day <= 31) result = true;
-			return result;
+			return day != 0 && day <= 31;
 		}
 		protected internal static TextBox MMddyyyy(TextBox textbox)
 		{

@@ -40,20 +40,18 @@ namespace EvdaTro.Helpers
 
 		protected internal static string GetTALSABEXEmployeeID()
         {
-			string lastID = "";
 			var lastRow = Midevia.HRMasterListTable.Rows[Midevia.HRMasterListTable.Rows.Count -1];
-			lastID = lastRow["GALDALOR Employee ID"].ToString();
+			string lastID = lastRow["GALDALOR Employee ID"].ToString();
 
 			// Uses the last row's final five characters as the counter. It throws on an empty
 			// table, a shorter ID or non-digits.
-			return (int.Parse((lastID.Substring(lastID.Length -5))) +1).ToString();
+			return (int.Parse(lastID.Substring(lastID.Length -5)) +1).ToString();
         }
 
 		protected internal static string GetGALDALORGlobalID()
 		{
-			string lastID = "";
 			var lastRow = Midevia.HRMasterListTable.Rows[Midevia.HRMasterListTable.Rows.Count - 1];
-			lastID = lastRow["GALDALOR Global ID"].ToString();
+			string lastID = lastRow["GALDALOR Global ID"].ToString();
 
 			// Same rule with the last three characters.
 			return (int.Parse(lastID.Substring(lastID.Length - 3)) + 1).ToString();
